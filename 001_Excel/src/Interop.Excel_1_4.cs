@@ -237,7 +237,7 @@ namespace Excel {
         /// </summary>
         public virtual void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // SuppressFinalize tells the garbage collector not to run the finalizer for this
             // object later, since Finalize was already called above.
             System.GC.SuppressFinalize(this);

@@ -120,7 +120,7 @@ namespace Excel {
         public virtual void Dispose() {
             // Runs the finalizer directly, then suppresses it so the garbage collector does not
             // run it again.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -932,7 +932,7 @@ namespace Excel {
 		/// executes once per disposal instead of again at collection.
 		/// </summary>
 		public virtual void Dispose() {
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -91,4 +91,12 @@ public class __OLEObject : _OLEObject
     [DispId(-2147417561)]
     [MethodImplAttribute(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
     public virtual extern object Copy();
+
+    [DispId(552)]
+    [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern event OLEObjectEvents_GotFocusEventHandler GotFocus;
+
+    [DispId(551)]
+    [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern event OLEObjectEvents_LostFocusEventHandler LostFocus;
 }

@@ -45,4 +45,16 @@ public class __QueryTable : _QueryTable
     [DispId(117)]
     [MethodImplAttribute(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
     public virtual extern void Delete();
+
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_AfterRefresh(RefreshEvents_AfterRefreshEventHandler handler);
+
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_AfterRefresh(RefreshEvents_AfterRefreshEventHandler handler);
+
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void add_BeforeRefresh(RefreshEvents_BeforeRefreshEventHandler handler);
+
+    [MethodImplAttribute(MethodImplOptions.InternalCall)]
+    public virtual extern void remove_BeforeRefresh(RefreshEvents_BeforeRefreshEventHandler handler);
 }
