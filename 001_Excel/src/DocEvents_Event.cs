@@ -5,7 +5,6 @@
 namespace Excel
 {
 
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
