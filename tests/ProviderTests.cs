@@ -138,5 +138,53 @@ namespace Tests
             Assert.Equal(0, calls);
             Assert.False(cancel);
         }
+
+        [Fact]
+        public void RemovingWithNothingSubscribedChangesNothing()
+        {
+            var chart = new HostChart();
+            ChartEvents_CalculateEventHandler handler = delegate { };
+            chart.Calculate += handler;
+            chart.Calculate -= handler;
+            chart.Calculate -= handler;
+            new HostApplication().remove_WorkbookPivotTableOpenConnection(delegate { });
+            new HostWorkbook().remove_PivotTableOpenConnection(delegate { });
+            var sheet = new HostWorksheet();
+            sheet.remove_PivotTableUpdate(delegate { });
+            sheet.remove_FollowHyperlink(delegate { });
+            sheet.remove_Change(delegate { });
+            sheet.remove_Calculate(delegate { });
+            sheet.remove_Deactivate(delegate { });
+            sheet.remove_Activate(delegate { });
+            sheet.remove_BeforeRightClick(delegate { });
+            sheet.remove_BeforeDoubleClick(delegate { });
+            sheet.remove_SelectionChange(delegate { });
+            Assert.Empty(chart.Point.Sinks<ChartEvents>());
+        }
+
+        [Fact]
+        public void DisposeUnadvisesEveryHandler()
+        {
+            var chart = new HostChart();
+            chart.Calculate += delegate { };
+            chart.Dispose();
+            var workbook = new HostWorkbook();
+            workbook.add_SheetChange(delegate { });
+            workbook.Dispose();
+            var app = new HostApplication();
+            app.add_SheetChange(delegate { });
+            app.Dispose();
+            var table = new HostQueryTable();
+            table.add_BeforeRefresh(delegate { });
+            table.Dispose();
+            var obj = new HostOLEObject();
+            obj.GotFocus += delegate { };
+            obj.Dispose();
+            Assert.Empty(chart.Point.Sinks<ChartEvents>());
+            Assert.Empty(workbook.Point.Sinks<WorkbookEvents>());
+            Assert.Empty(app.Point.Sinks<AppEvents>());
+            Assert.Empty(table.Point.Sinks<RefreshEvents>());
+            Assert.Empty(obj.Point.Sinks<OLEObjectEvents>());
+        }
     }
 }

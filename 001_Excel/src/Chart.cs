@@ -86,6 +86,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					// The count is read before any removal and is used both as the loop bound and
 					// for the reset test below.
 					int count = m_aChartEventsHelpers.Count;
@@ -143,6 +147,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -188,6 +196,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -233,6 +245,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -278,6 +294,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -323,6 +343,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -368,6 +392,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -413,6 +441,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -458,6 +490,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -503,6 +539,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -548,6 +588,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -593,6 +637,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -638,6 +686,10 @@ namespace Excel
 			{
 				lock (this)
 				{
+					if (m_aChartEventsHelpers == null)
+					{
+						return;
+					}
 					int count = m_aChartEventsHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
@@ -665,8 +717,18 @@ namespace Excel
 		/// </summary>
 		public virtual void Dispose() 
 		{
-			// Dispose only suppresses finalization; it does not touch the connection point or the
-			// helper list.
+			// Unadvises every helper still listed and clears both shared fields, so no handler
+			// is called after disposal.
+			lock (this)
+			{
+				if (m_aChartEventsHelpers != null)
+				{
+					foreach (ChartEvents_SinkHelper sinkHelper in m_aChartEventsHelpers)
+						m_ChartEventsCP.Unadvise(sinkHelper.m_dwCookie);
+					m_ChartEventsCP = null;
+					m_aChartEventsHelpers = null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -111,6 +111,9 @@ namespace Excel
             System.Threading.Monitor.Enter(this);
             try {
                 int count;
+                if (m_aDocEventsHelpers == null) {
+                    return;
+                }
                 // The count is read once. The loop breaks immediately after any removal, so the
                 // shrunken list is never indexed against this stale count.
                 count = m_aDocEventsHelpers.Count;
@@ -191,6 +194,9 @@ namespace Excel
             System.Threading.Monitor.Enter(this);
             try {
                 int count;
+                if (m_aDocEventsHelpers == null) {
+                    return;
+                }
                 // Same search as the other remove methods, but keyed on the FollowHyperlink field.
                 count = m_aDocEventsHelpers.Count;
                 int index = 0;
@@ -257,6 +263,9 @@ namespace Excel
             System.Threading.Monitor.Enter(this);
             try {
                 int count;
+                if (m_aDocEventsHelpers == null) {
+                    return;
+                }
                 count = m_aDocEventsHelpers.Count;
                 int index = 0;
                 // With no helpers, the do-while body is skipped so index 0 is never read.
@@ -324,6 +333,9 @@ namespace Excel
             System.Threading.Monitor.Enter(this);
             try {
                 int count;
+                if (m_aDocEventsHelpers == null) {
+                    return;
+                }
                 count = m_aDocEventsHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
@@ -386,6 +398,9 @@ namespace Excel
             System.Threading.Monitor.Enter(this);
             try {
                 int count;
+                if (m_aDocEventsHelpers == null) {
+                    return;
+                }
                 count = m_aDocEventsHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
@@ -449,6 +464,9 @@ namespace Excel
             System.Threading.Monitor.Enter(this);
             try {
                 int count;
+                if (m_aDocEventsHelpers == null) {
+                    return;
+                }
                 count = m_aDocEventsHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
@@ -511,6 +529,9 @@ namespace Excel
             System.Threading.Monitor.Enter(this);
             try {
                 int count;
+                if (m_aDocEventsHelpers == null) {
+                    return;
+                }
                 count = m_aDocEventsHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
@@ -574,6 +595,9 @@ namespace Excel
             System.Threading.Monitor.Enter(this);
             try {
                 int count;
+                if (m_aDocEventsHelpers == null) {
+                    return;
+                }
                 count = m_aDocEventsHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {
@@ -637,6 +661,9 @@ namespace Excel
             System.Threading.Monitor.Enter(this);
             try {
                 int count;
+                if (m_aDocEventsHelpers == null) {
+                    return;
+                }
                 count = m_aDocEventsHelpers.Count;
                 int index = 0;
                 if ((0 < count)) {

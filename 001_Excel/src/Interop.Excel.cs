@@ -6,8 +6,8 @@
  * carries, and appends the helper to a list shared by all events. Every remove_ accessor scans
  * that list for the first helper whose field for that event equals the handler, drops it and
  * unadvises its cookie. If that helper was the only one listed, it also clears both shared fields,
- * so the next add starts over with InitAppEvents. Dispose runs finalization through reflection and
- * then suppresses it.
+ * so the next add starts over with InitAppEvents. Dispose unadvises every helper left, runs
+ * finalization through reflection and then suppresses it.
  */
 namespace Excel
 {
@@ -95,6 +95,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 // The count is read before any removal, so it includes the helper about to go; the
                 // iCount == 1 check below relies on this.
                 int iCount = m_aAppEventsHelpers.Count;
@@ -161,6 +165,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -208,6 +216,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -252,6 +264,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -299,6 +315,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -346,6 +366,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -389,6 +413,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -431,6 +459,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -474,6 +506,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -516,6 +552,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -559,6 +599,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -601,6 +645,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -644,6 +692,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -686,6 +738,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -729,6 +785,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -771,6 +831,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -812,6 +876,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -855,6 +923,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -896,6 +968,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -937,6 +1013,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -978,6 +1058,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -1020,6 +1104,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -1062,6 +1150,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -1104,6 +1196,10 @@ namespace Excel
         {
             lock (this)
             {
+                if (m_aAppEventsHelpers == null)
+                {
+                    return;
+                }
                 int iCount = m_aAppEventsHelpers.Count;
                 for (int i = 0; i < iCount; i++)
                 {
@@ -1128,6 +1224,17 @@ namespace Excel
         /// </summary>
         public virtual void Dispose()
         {
+            // Unadvises every helper still listed, so no handler is called after disposal.
+            lock (this)
+            {
+                if (m_aAppEventsHelpers != null)
+                {
+                    foreach (AppEvents_SinkHelper sinkHelper in m_aAppEventsHelpers)
+                        m_AppEventsCP.Unadvise(sinkHelper.m_dwCookie);
+                    m_AppEventsCP = null;
+                    m_aAppEventsHelpers = null;
+                }
+            }
             // GetMethod needs both Instance and NonPublic because Finalize is protected; Invoke
             // receives null because the method takes no arguments.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

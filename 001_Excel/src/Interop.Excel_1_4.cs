@@ -237,6 +237,15 @@ namespace Excel {
         /// </summary>
         public virtual void Dispose()
         {
+            // Unadvises every helper still listed, so no handler is called after disposal.
+            lock (this) {
+                if ((this.m_aOLEObjectEventsHelpers != null)) {
+                    foreach (OLEObjectEvents_SinkHelper tmpSinkHelper in this.m_aOLEObjectEventsHelpers)
+                        this.m_OLEObjectEventsCP.Unadvise(tmpSinkHelper.m_dwCookie);
+                    this.m_OLEObjectEventsCP = null;
+                    this.m_aOLEObjectEventsHelpers = null;
+                }
+            }
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // SuppressFinalize tells the garbage collector not to run the finalizer for this
             // object later, since Finalize was already called above.

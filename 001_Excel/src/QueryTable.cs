@@ -55,6 +55,9 @@ namespace Excel {
         }
         public override void remove_AfterRefresh(Excel.RefreshEvents_AfterRefreshEventHandler handler) {
             lock (this) {
+                if (m_aRefreshEventsHelpers == null) {
+                    return;
+                }
                 int num = m_aRefreshEventsHelpers.Count;
                 for (
                 int i = 0;(i < num);i = (i + 1)) {
@@ -95,6 +98,9 @@ namespace Excel {
         }
         public override void remove_BeforeRefresh(Excel.RefreshEvents_BeforeRefreshEventHandler handler) {
             lock (this) {
+                if (m_aRefreshEventsHelpers == null) {
+                    return;
+                }
                 int num = m_aRefreshEventsHelpers.Count;
                 for (
                 int i = 0;(i < num);i = (i + 1)) {
@@ -118,6 +124,15 @@ namespace Excel {
             }
         }
         public virtual void Dispose() {
+            // Unadvises every helper still listed, so no handler is called after disposal.
+            lock (this) {
+                if (m_aRefreshEventsHelpers != null) {
+                    foreach (Excel.RefreshEvents_SinkHelper helper in m_aRefreshEventsHelpers)
+                        m_RefreshEventsCP.Unadvise(helper.m_dwCookie);
+                    m_RefreshEventsCP = null;
+                    m_aRefreshEventsHelpers = null;
+                }
+            }
             // Runs the finalizer directly, then suppresses it so the garbage collector does not
             // run it again.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);

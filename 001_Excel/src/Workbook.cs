@@ -80,9 +80,11 @@ namespace Excel {
 		/// </summary>
 		public override void remove_PivotTableOpenConnection(WorkbookEvents_PivotTableOpenConnectionEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				// Count is taken before removal, and the loop breaks right after RemoveAt, so the
-				// stale bound never indexes the shortened list. This relies on the list existing,
-				// which holds from the first add until the last helper is removed.
+				// stale bound never indexes the shortened list.
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -133,6 +135,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_PivotTableCloseConnection(WorkbookEvents_PivotTableCloseConnectionEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -170,6 +175,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_SheetPivotTableUpdate(WorkbookEvents_SheetPivotTableUpdateEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -207,6 +215,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_SheetFollowHyperlink(WorkbookEvents_SheetFollowHyperlinkEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -244,6 +255,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_SheetChange(WorkbookEvents_SheetChangeEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -281,6 +295,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_SheetCalculate(WorkbookEvents_SheetCalculateEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -318,6 +335,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_SheetDeactivate(WorkbookEvents_SheetDeactivateEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -355,6 +375,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_SheetActivate(WorkbookEvents_SheetActivateEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -392,6 +415,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_SheetBeforeRightClick(WorkbookEvents_SheetBeforeRightClickEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -429,6 +455,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_SheetBeforeDoubleClick(WorkbookEvents_SheetBeforeDoubleClickEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -466,6 +495,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_SheetSelectionChange(WorkbookEvents_SheetSelectionChangeEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -503,6 +535,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_WindowDeactivate(WorkbookEvents_WindowDeactivateEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -539,6 +574,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_WindowActivate(WorkbookEvents_WindowActivateEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -576,6 +614,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_WindowResize(WorkbookEvents_WindowResizeEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -613,6 +654,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_AddinUninstall(WorkbookEvents_AddinUninstallEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -650,6 +694,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_AddinInstall(WorkbookEvents_AddinInstallEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -687,6 +734,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_NewSheet(WorkbookEvents_NewSheetEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -724,6 +774,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_BeforePrint(WorkbookEvents_BeforePrintEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -761,6 +814,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_BeforeSave(WorkbookEvents_BeforeSaveEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -798,6 +854,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_BeforeClose(WorkbookEvents_BeforeCloseEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -835,6 +894,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_Deactivate(WorkbookEvents_DeactivateEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -872,6 +934,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_Activate(WorkbookEvents_ActivateEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -908,6 +973,9 @@ namespace Excel {
 		/// </summary>
 		public override void remove_Open(WorkbookEvents_OpenEventHandler handler) {
 			lock(this) {
+				if (m_aWorkbookEventsHelpers == null) {
+					return;
+				}
 				int count = m_aWorkbookEventsHelpers.Count;
 				for (int i = 0; i < count; ++i) {
 					WorkbookEvents_SinkHelper sinkHelper = (WorkbookEvents_SinkHelper)m_aWorkbookEventsHelpers[i];
@@ -932,6 +1000,15 @@ namespace Excel {
 		/// executes once per disposal instead of again at collection.
 		/// </summary>
 		public virtual void Dispose() {
+			// Unadvises every helper still listed, so no handler is called after disposal.
+			lock(this) {
+				if (m_aWorkbookEventsHelpers != null) {
+					foreach (WorkbookEvents_SinkHelper sinkHelper in m_aWorkbookEventsHelpers)
+						m_WorkbookEventsCP.Unadvise(sinkHelper.m_dwCookie);
+					m_WorkbookEventsCP = null;
+					m_aWorkbookEventsHelpers = null;
+				}
+			}
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
