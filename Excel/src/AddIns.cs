@@ -4,8 +4,8 @@ namespace Excel {
     /// The AddIn.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("00020857-0000-0000-C000-000000000046")]
     public interface AddIn {
         
@@ -14,9 +14,9 @@ namespace Excel {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(148)]
         global::Excel._Application Application {
-            // AddIn is dispatch-only (ComInterfaceType value 2 is InterfaceIsIDispatch, and
-            // TypeLibType 4096 is FDispatchable). Calls go through IDispatch by these dispatch
-            // IDs, so the DispId values, not member order, select what runs on the COM side.
+            // AddIn is dispatch-only (InterfaceIsIDispatch and FDispatchable). Calls go through
+            // IDispatch by these dispatch IDs, so the DispId values, not member order, select what
+            // runs on the COM side.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             [global::System.Runtime.InteropServices.DispIdAttribute(148)]
@@ -52,13 +52,12 @@ namespace Excel {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(574)]
         string Author {
-            // TypeLibFunc value 64 is FHidden. The property is hidden in the type library but can
-            // still be called through this interface. Comments, Keywords, Subject and Title below
-            // carry the same flag.
+            // FHidden: the property is hidden in the type library but can still be called through
+            // this interface. Comments, Keywords, Subject and Title below carry the same flag.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.InteropServices.DispIdAttribute(574)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -71,7 +70,7 @@ namespace Excel {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.InteropServices.DispIdAttribute(575)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -114,7 +113,7 @@ namespace Excel {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.InteropServices.DispIdAttribute(577)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -151,7 +150,7 @@ namespace Excel {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.InteropServices.DispIdAttribute(953)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -165,7 +164,7 @@ namespace Excel {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.InteropServices.DispIdAttribute(199)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             get;
         }
         
@@ -199,8 +198,8 @@ namespace Excel {
     /// The AddIns.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.GuidAttribute("00020858-0000-0000-C000-000000000046")]
     public interface AddIns {
         
@@ -281,7 +280,7 @@ namespace Excel {
         /// The GetEnumerator.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
             "tomMarshalers")]
@@ -292,7 +291,7 @@ namespace Excel {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         global::Excel.AddIn get__Default([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Index);

@@ -4,7 +4,7 @@ namespace Excel {
     /// The Adjustments.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible)]
     [global::System.Runtime.InteropServices.GuidAttribute("000C0310-0000-0000-C000-000000000046")]
     public interface Adjustments : Microsoft.Office.Core._IMsoDispObj {
         
@@ -13,9 +13,9 @@ namespace Excel {
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(1610743808)]
         object Application {
-            // Adjustments has no InterfaceType attribute, so it defaults to dual. TypeLibType 4288
-            // is FDispatchable, FDual and FNonExtensible. It extends _IMsoDispObj from the Office
-            // core library, and Application here is an untyped IDispatch object.
+            // Adjustments has no InterfaceType attribute, so it defaults to dual, as its FDual flag
+            // says. It extends _IMsoDispObj from the Office core library, and Application here is
+            // an untyped IDispatch object.
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [global::System.Runtime.InteropServices.DispIdAttribute(1610743808)]
             [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]

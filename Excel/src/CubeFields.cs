@@ -16,17 +16,17 @@ namespace Excel
     /// slots, so reordering or inserting members misroutes calls.
     /// </summary>
     [Guid("0002444D-0000-0000-C000-000000000046")]
-    [ComImport, TypeLibType((short) 0x10c0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     public interface CubeFields : IEnumerable
     {
-        [DispId(0), TypeLibFunc((short) 0x400), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CubeField get__Default([In, MarshalAs(UnmanagedType.Struct)] object Index);
         /// <summary>
         /// Redeclared with new so foreach uses the COM enumerator, which the custom marshaler turns
         /// from IEnumVARIANT into an IEnumerator.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
         new IEnumerator GetEnumerator();
         [DispId(2186), MethodImpl(MethodImplOptions.InternalCall)]

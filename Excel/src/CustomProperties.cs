@@ -12,7 +12,7 @@ namespace Excel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("00024452-0000-0000-C000-000000000046"), TypeLibType((short) 0x1000), ComImport, InterfaceType((short) 2)]
+    [Guid("00024452-0000-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface CustomProperties
     {
         /// <summary>
@@ -28,7 +28,7 @@ namespace Excel
         /// 170.
         /// </summary>
         [DispId(0), IndexerName("_Default")]
-        CustomProperty this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        CustomProperty this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(150)]
         object Parent { [DispId(150), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
@@ -46,7 +46,7 @@ namespace Excel
         /// The interface does not inherit IEnumerable, but foreach still works because C# binds to
         /// this public GetEnumerator by pattern.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
         IEnumerator GetEnumerator();
 

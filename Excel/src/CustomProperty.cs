@@ -15,11 +15,11 @@ namespace Excel
     /// DefaultMember points at _Default, so late-bound and reflection callers that invoke the
     /// default member reach DispId 0.
     /// </summary>
-    [ComImport, Guid("00024453-0000-0000-C000-000000000046"), InterfaceType((short) 2), TypeLibType((short) 0x1000), DefaultMember("_Default")]
+    [ComImport, Guid("00024453-0000-0000-C000-000000000046"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), DefaultMember("_Default")]
     public interface CustomProperty
     {
         [DispId(0)]
-        object _Default { [DispId(0), TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        object _Default { [DispId(0), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
 
         [DispId(110)]
         string Name

@@ -10,7 +10,7 @@ namespace Excel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("00024423-0000-0000-C000-000000000046"), TypeLibType((short) 0x1000), ComImport, InterfaceType((short) 2)]
+    [Guid("00024423-0000-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface CustomView
     {
         [DispId(496), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

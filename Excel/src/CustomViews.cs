@@ -11,7 +11,7 @@ namespace Excel
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("00024422-0000-0000-C000-000000000046")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("00024422-0000-0000-C000-000000000046")]
     public interface CustomViews
     {
         /// <summary>
@@ -21,7 +21,7 @@ namespace Excel
         [DispId(170), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         CustomView Item([MarshalAs(UnmanagedType.Struct), In] object ViewName);
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc((short) 0x400), DispId(-4)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
         IEnumerator GetEnumerator();
         /// <summary>
@@ -34,7 +34,7 @@ namespace Excel
         CustomView Add([MarshalAs(UnmanagedType.BStr), In] string ViewName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object PrintSettings, [MarshalAs(UnmanagedType.Struct), In, Optional] object RowColSettings);
 
         [DispId(0), IndexerName("_Default")]
-        CustomView this[[MarshalAs(UnmanagedType.Struct), In] object ViewName] { [DispId(0), TypeLibFunc((short) 0x400), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        CustomView this[[MarshalAs(UnmanagedType.Struct), In] object ViewName] { [DispId(0), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(148)]
         _Application Application { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(148)] [return: MarshalAs(UnmanagedType.Interface)] get; }

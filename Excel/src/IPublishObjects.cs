@@ -13,7 +13,7 @@ namespace Excel
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    [ComImport, TypeLibType(4112), Guid("00024443-0001-0000-C000-000000000046")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), Guid("00024443-0001-0000-C000-000000000046")]
     public interface IPublishObjects : IEnumerable
     {
         [DispId(148)]
@@ -32,13 +32,13 @@ namespace Excel
         int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0xaa)]
         PublishObject this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.Interface)]
         PublishObject get__Default([In, MarshalAs(UnmanagedType.Struct)] object Index);
         /// <summary>
         /// The custom marshaler wraps the COM enumerator in an IEnumerator, which is what lets
         /// foreach run over this collection.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
         IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Delete();

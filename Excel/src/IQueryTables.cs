@@ -12,7 +12,7 @@ namespace Excel
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    [ComImport, TypeLibType(4112), Guid("00024429-0001-0000-C000-000000000046")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), Guid("00024429-0001-0000-C000-000000000046")]
     public interface IQueryTables : IEnumerable
     {
         [DispId(148)]
@@ -33,8 +33,8 @@ namespace Excel
         /// separate entries.
         /// </summary>
         [IndexerName("_Default"), DispId(0)]
-        _QueryTable this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x400)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [TypeLibFunc(0x400), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
+        _QueryTable this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [TypeLibFunc(TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
         IEnumerator GetEnumerator();
     }
 }

@@ -10,7 +10,7 @@ namespace Excel
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
-    [Guid("0002446E-0001-0000-C000-000000000046"), ComImport, TypeLibType(4112)]
+    [Guid("0002446E-0001-0000-C000-000000000046"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IRTD
     {
         [DispId(0x8c0)]
@@ -25,7 +25,7 @@ namespace Excel
     /// Unlike IRTD's methods, every member here carries an explicit DispId, including both
     /// heartbeat accessors.
     /// </summary>
-    [Guid("A43788C1-D91B-11D3-8F39-00C04F3651B8"), ComImport, TypeLibType(0x1040)]
+    [Guid("A43788C1-D91B-11D3-8F39-00C04F3651B8"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IRTDUpdateEvent
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(10)]

@@ -11,7 +11,7 @@ namespace VBIDE
     /// Base of VBE.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("1A7DCC74-8827-4425-AB92-915E73FAC881")]
     public interface Application
     {
@@ -21,7 +21,7 @@ namespace VBIDE
     /// Interface of the VBProject class; the type VBE.ActiveVBProject and VBProjects hand out.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("BCC90302-EA00-4B16-A88A-083CF996FFFE")]
     public interface _VBProject
     {
@@ -31,7 +31,7 @@ namespace VBIDE
     /// Interface of the VBProjects class; the type of VBE.VBProjects.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("8A40ED22-D6C1-4783-BCF1-B2A505875989")]
     public interface _VBProjects
     {
@@ -41,7 +41,7 @@ namespace VBIDE
     /// Interface of the Windows class; the type of VBE.Windows and Window.Collection.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("F1AE3372-CB19-47AC-AC51-6487C17DAED7")]
     public interface _Windows
     {
@@ -51,7 +51,7 @@ namespace VBIDE
     /// The type of VBE.SelectedVBComponent.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("94F29154-74E7-407D-BCFE-93CFFFC9BC90")]
     public interface _VBComponent
     {
@@ -61,7 +61,7 @@ namespace VBIDE
     /// The type of Window.LinkedWindows.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("A1490371-9FA4-4C0A-BC2D-30D3F0688E30")]
     public interface _LinkedWindows
     {
@@ -71,7 +71,7 @@ namespace VBIDE
     /// An add-in, as _AddIns.Item and Windows.CreateToolWindow take and return it.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("524BD793-60CD-434C-88E2-DA223D8B80FA")]
     public interface AddIn
     {
@@ -81,7 +81,7 @@ namespace VBIDE
     /// The type of VBE.Events.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("DD423687-EC72-474C-B2A1-73A2EEAABCB6")]
     public interface Events
     {

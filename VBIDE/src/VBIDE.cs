@@ -20,7 +20,7 @@ namespace VBIDE
     /// enough to walk to any project, pane, window or add-in.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("0002E166-0000-0000-C000-000000000046")]
     public interface VBE : VBIDE.Application
     {
@@ -156,7 +156,7 @@ namespace VBIDE
 
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("0002E169-0000-0000-C000-000000000046")]
-    [ComImport(), TypeLibType((short)(2))]
+    [ComImport(), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public partial class VBProject : VBIDE._VBProject
     {
         /// <summary>
@@ -174,7 +174,7 @@ namespace VBIDE
     [DefaultMember("Item")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("0002E101-0000-0000-C000-000000000046")]
-    [ComImport(), TypeLibType((short)(2))]
+    [ComImport(), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public partial class VBProjects : VBIDE._VBProjects
     {
         /// <summary>
@@ -192,7 +192,7 @@ namespace VBIDE
         /// arrives as object and must be cast to _VBProject.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
@@ -225,7 +225,7 @@ namespace VBIDE
     /// windows.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [Guid("0002E16B-0000-0000-C000-000000000046")]
     public interface Window
     {
@@ -359,7 +359,7 @@ namespace VBIDE
         /// Takes the same vbext_WindowType enum that the Type getter returns.
         /// </summary>
         [DispId(113)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void SetKind([In] VBIDE.vbext_WindowType eKind);
 
@@ -387,14 +387,14 @@ namespace VBIDE
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(118)]
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         void Detach();
 
         /// <summary>
         /// The handle is a 32-bit int, the same type HWnd returns, so a value read from HWnd can be
         /// passed straight in.
         /// </summary>
-        [TypeLibFunc((short)(65))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(119)]
         void Attach([In] int lWindowHandle);
@@ -407,7 +407,7 @@ namespace VBIDE
         int HWnd
         {
             [DispId(120)]
-            [TypeLibFunc((short)(64))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
         }
@@ -416,7 +416,7 @@ namespace VBIDE
     [DefaultMember("Item")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("0002E185-0000-0000-C000-000000000046")]
-    [ComImport(), TypeLibType((short)(2))]
+    [ComImport(), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public partial class Windows : VBIDE._Windows
     {
         /// <summary>
@@ -431,7 +431,7 @@ namespace VBIDE
         /// cast to Window.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
@@ -452,7 +452,7 @@ namespace VBIDE
     /// collections.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4160))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     [DefaultMember("Item")]
     [Guid("DA936B62-AC8B-11D1-B6E5-00A0C90F2744")]
     public interface _AddIns : System.Collections.IEnumerable
@@ -462,7 +462,7 @@ namespace VBIDE
         [return: MarshalAs(UnmanagedType.Interface)]
         VBIDE.AddIn Item([In, MarshalAs(UnmanagedType.Struct)] object index);
         [DispId(-4)]
-        [TypeLibFunc((short)(1))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers")]
         System.Collections.IEnumerator GetEnumerator();
@@ -479,7 +479,7 @@ namespace VBIDE
     /// parameters, which C# cannot express as properties, so they appear as methods.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4304))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FHidden)]
     [Guid("0002E16E-0000-0000-C000-000000000046")]
     public interface _CodeModule
     {
@@ -536,7 +536,7 @@ namespace VBIDE
     }
 
     [ComImport()]
-    [TypeLibType((short)(4288))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     [Guid("0002E176-0000-0000-C000-000000000046")]
     public interface _CodePane
     {
@@ -565,7 +565,7 @@ namespace VBIDE
     /// open panes.
     /// </summary>
     [ComImport()]
-    [TypeLibType((short)(4288))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     [DefaultMember("Item")]
     [Guid("0002E172-0000-0000-C000-000000000046")]
     public interface _CodePanes : System.Collections.IEnumerable

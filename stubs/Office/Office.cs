@@ -9,14 +9,14 @@ namespace Microsoft.Office.Core
     using System.Runtime.InteropServices;
 
     [ComImport]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     [Guid("F3505AB2-A371-4F6D-A9A6-34046D9D0C27")]
     public interface _IMsoDispObj
     {
     }
 
     [ComImport]
-    [TypeLibType((short)4288)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     [Guid("A5B9E626-7632-423B-810E-E95F009B3336")]
     public interface _CommandBars
     {
