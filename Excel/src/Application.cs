@@ -45,12 +45,12 @@ namespace Excel
             System.Runtime.InteropServices.UCOMIConnectionPointContainer ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer)this;
             // IID passed by reference to FindConnectionPoint to select which outgoing interface's
             // connection point is returned.
-            System.Guid IID_AppEvents_Event = new System.Guid(0x00024413, 0x0000, 0x0000, 0xc0, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x46);
+            System.Guid eventsIid = typeof(AppEvents).GUID;
             // FindConnectionPoint turns a failing result, such as an unsupported IID, into an
             // exception, so in that case the fields below keep their previous values.
-            ConnectionPointContainer.FindConnectionPoint(ref IID_AppEvents_Event, out ConnectionPoint);
+            ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out ConnectionPoint);
             // Storing the point here is what later add_ calls test in order to skip this method.
-            m_AppEventsCP = (System.Runtime.InteropServices.UCOMIConnectionPoint)ConnectionPoint;
+            m_AppEventsCP = ConnectionPoint;
             // A new list is created on every initialization, so helpers from an earlier
             // subscription period, which were already cleared, never mix with new ones.
             m_aAppEventsHelpers = new System.Collections.ArrayList();

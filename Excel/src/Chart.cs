@@ -41,10 +41,10 @@ namespace Excel
 			// The cast makes the runtime query the underlying COM object for its connection point
 			// container interface.
 			UCOMIConnectionPointContainer pCPC = (UCOMIConnectionPointContainer)this;
-			Guid _uuid = new Guid(new Byte[]{0x0F,0x44,0x02,0x00,0x00,0x00,0x00,0x00,0xC0,0x00,0x00,0x00,0x00,0x00,0x00,0x46});
-			// The Guid built above names the event interface whose connection point is wanted; the
+			Guid eventsIid = typeof(ChartEvents).GUID;
+			// The Guid above names the event interface whose connection point is wanted; the
 			// found point comes back through pCP.
-			pCPC.FindConnectionPoint(ref _uuid, out pCP);
+			pCPC.FindConnectionPoint(ref eventsIid, out pCP);
 			m_ChartEventsCP = pCP;
 			// A fresh list is made every time, so helpers are never carried over from before a
 			// reset.

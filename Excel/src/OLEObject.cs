@@ -35,32 +35,16 @@ namespace Excel {
             // interface. If the object does not expose it, an InvalidCastException is thrown
             // before either field is assigned, so both fields stay null.
             global::System.Runtime.InteropServices.UCOMIConnectionPointContainer tmpConnectionPointContainer = ((global::System.Runtime.InteropServices.UCOMIConnectionPointContainer)(this));
-            // Interface ID of the source event interface, built from its sixteen raw bytes. It is
-            // a local because FindConnectionPoint takes it by ref.
-            global::System.Guid InterfaceGuid = new global::System.Guid(new byte[] {
-                        16,
-                        68,
-                        2,
-                        0,
-                        0,
-                        0,
-                        0,
-                        0,
-                        192,
-                        0,
-                        0,
-                        0,
-                        0,
-                        0,
-                        0,
-                        70});
+            // Interface ID of the source event interface. It is a local because FindConnectionPoint
+            // takes it by ref.
+            global::System.Guid eventsIid = typeof(global::Excel.OLEObjectEvents).GUID;
             // The method returns void, so a failing HRESULT surfaces as an exception. The fields
             // below are then never assigned and the calling add accessor fails before any helper
             // is advised.
-            tmpConnectionPointContainer.FindConnectionPoint(ref InterfaceGuid, out tmpConnectionPoint);
+            tmpConnectionPointContainer.FindConnectionPoint(ref eventsIid, out tmpConnectionPoint);
             // Stored only after the lookup has returned, so a non-null connection point always
             // means the lookup succeeded.
-            this.m_OLEObjectEventsCP = ((global::System.Runtime.InteropServices.UCOMIConnectionPoint)(tmpConnectionPoint));
+            this.m_OLEObjectEventsCP = tmpConnectionPoint;
             // A new empty list replaces any earlier one. Helpers dropped by the last remove are
             // not carried over.
             this.m_aOLEObjectEventsHelpers = new global::System.Collections.ArrayList();

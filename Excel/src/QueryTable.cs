@@ -28,11 +28,9 @@ namespace Excel {
             System.Runtime.InteropServices.UCOMIConnectionPoint cp = null;
             System.Runtime.InteropServices.UCOMIConnectionPointContainer cpc;
             cpc = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(this));
-            System.Guid tmpGuid;
-            // Raw bytes of the event interface identifier passed to FindConnectionPoint.
-            byte[] tmp_guid_bytes = new byte[] {27, 68, 2, 0, 0, 0, 0, 0, 192, 0, 0, 0, 0, 0, 0, 70};
-            tmpGuid = new System.Guid(tmp_guid_bytes);
-            cpc.FindConnectionPoint(ref tmpGuid, out cp);
+            // Identifier of the event interface passed to FindConnectionPoint.
+            System.Guid eventsIid = typeof(RefreshEvents).GUID;
+            cpc.FindConnectionPoint(ref eventsIid, out cp);
             m_RefreshEventsCP = cp;
             m_aRefreshEventsHelpers = new System.Collections.ArrayList();
         }
@@ -44,11 +42,11 @@ namespace Excel {
                     this.InitRefreshEvents();
                 }
                 Excel.RefreshEvents_SinkHelper helper = new Excel.RefreshEvents_SinkHelper();
-                int tmp;
-                m_RefreshEventsCP.Advise(helper, out tmp);
+                int cookie;
+                m_RefreshEventsCP.Advise(helper, out cookie);
                 // The cookie is stored so that removing this handler can Unadvise exactly this
                 // helper's registration.
-                helper.m_dwCookie = tmp;
+                helper.m_dwCookie = cookie;
                 helper.m_AfterRefreshDelegate = handler;
                 m_aRefreshEventsHelpers.Add(helper);
             }
@@ -58,9 +56,9 @@ namespace Excel {
                 if (m_aRefreshEventsHelpers == null) {
                     return;
                 }
-                int num = m_aRefreshEventsHelpers.Count;
+                int count = m_aRefreshEventsHelpers.Count;
                 for (
-                int i = 0;(i < num);i = (i + 1)) {
+                int i = 0;(i < count);i = (i + 1)) {
                     Excel.RefreshEvents_SinkHelper helper = ((Excel.RefreshEvents_SinkHelper)(m_aRefreshEventsHelpers[i]));
                     // Only helpers holding this event's delegate can match, so before-refresh
                     // helpers are skipped. Only the first equal handler is removed.
@@ -68,10 +66,10 @@ namespace Excel {
                                 && helper.m_AfterRefreshDelegate.Equals(handler))) {
                         m_aRefreshEventsHelpers.RemoveAt(i);
                         m_RefreshEventsCP.Unadvise(helper.m_dwCookie);
-                        // num is the count before removal. With two helpers, num is 2 and one
-                        // helper remains. With one helper, num is 1, so both fields are nulled and
+                        // count is the size before removal. With two helpers, count is 2 and one
+                        // helper remains. With one helper, count is 1, so both fields are nulled and
                         // the next add calls InitRefreshEvents.
-                        if ((num > 1)) {
+                        if ((count > 1)) {
                             break;
                         }
                         else {
@@ -89,9 +87,9 @@ namespace Excel {
                     this.InitRefreshEvents();
                 }
                 Excel.RefreshEvents_SinkHelper helper = new Excel.RefreshEvents_SinkHelper();
-                int tmp;
-                m_RefreshEventsCP.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_RefreshEventsCP.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_BeforeRefreshDelegate = handler;
                 m_aRefreshEventsHelpers.Add(helper);
             }
@@ -101,9 +99,9 @@ namespace Excel {
                 if (m_aRefreshEventsHelpers == null) {
                     return;
                 }
-                int num = m_aRefreshEventsHelpers.Count;
+                int count = m_aRefreshEventsHelpers.Count;
                 for (
-                int i = 0;(i < num);i = (i + 1)) {
+                int i = 0;(i < count);i = (i + 1)) {
                     Excel.RefreshEvents_SinkHelper helper = ((Excel.RefreshEvents_SinkHelper)(m_aRefreshEventsHelpers[i]));
                     // Matching and teardown work the same way as in remove_AfterRefresh, keyed on
                     // the before-refresh delegate.
@@ -111,7 +109,7 @@ namespace Excel {
                                 && helper.m_BeforeRefreshDelegate.Equals(handler))) {
                         m_aRefreshEventsHelpers.RemoveAt(i);
                         m_RefreshEventsCP.Unadvise(helper.m_dwCookie);
-                        if ((num > 1)) {
+                        if ((count > 1)) {
                             break;
                         }
                         else {

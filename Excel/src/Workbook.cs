@@ -27,13 +27,12 @@ namespace Excel {
 			// underlying object for it, and an object that does not support it throws
 			// InvalidCastException here.
 			System.Runtime.InteropServices.UCOMIConnectionPointContainer cpc = (System.Runtime.InteropServices.UCOMIConnectionPointContainer)(this);
-			// Interface id of the outgoing event interface whose connection point is requested,
-			// given as the raw bytes the Guid(byte[]) constructor takes.
-			System.Guid eventsIid = new System.Guid(new byte[]{0x12,0x44,0x02,0x00,0x00,0x00,0x00,0x00,0xC0,0x00,0x00,0x00,0x00,0x00,0x00,0x46});
+			// Interface id of the outgoing event interface whose connection point is requested.
+			System.Guid eventsIid = typeof(WorkbookEvents).GUID;
 			// A failing HRESULT from FindConnectionPoint surfaces as an exception, and because the
 			// assignments come after it, both fields then stay unset.
 			cpc.FindConnectionPoint(ref eventsIid, out cp);
-			m_WorkbookEventsCP = (System.Runtime.InteropServices.UCOMIConnectionPoint)cp;
+			m_WorkbookEventsCP = cp;
 			// A fresh list replaces any earlier one; this only runs while the connection point is
 			// null, and the remove methods null this list at the same moment they null the point.
 			m_aWorkbookEventsHelpers = new System.Collections.ArrayList();

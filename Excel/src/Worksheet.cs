@@ -43,26 +43,10 @@ namespace Excel
             cpc = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(this));
             // Identifier of the outgoing event interface whose connection point is requested;
             // every helper is advised on that same point.
-            System.Guid g = new System.Guid(new byte[] {
-                            0x11,
-                            0x44,
-                            0x2,
-                            0,
-                            0,
-                            0,
-                            0,
-                            0,
-                            0xc0,
-                            0,
-                            0,
-                            0,
-                            0,
-                            0,
-                            0,
-                            70});
+            System.Guid eventsIid = typeof(DocEvents).GUID;
             // A failing lookup surfaces as an exception from the interop call. In that case
             // neither field below is assigned, so the next add simply tries again.
-            cpc.FindConnectionPoint(ref g, out cp);
+            cpc.FindConnectionPoint(ref eventsIid, out cp);
             m_DocEventsCP = cp;
             // Runs only after the connection point is stored, so a set m_DocEventsCP never sits
             // beside a null list after this method completes.
