@@ -30,21 +30,21 @@ namespace Excel {
         /// removal of the last subscription.
         /// </summary>
         private void InitOLEObjectEvents() {
-            global::System.Runtime.InteropServices.UCOMIConnectionPoint tmpConnectionPoint = null;
+            global::System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
             // The cast queries the underlying COM object for the connection-point container
             // interface. If the object does not expose it, an InvalidCastException is thrown
             // before either field is assigned, so both fields stay null.
-            global::System.Runtime.InteropServices.UCOMIConnectionPointContainer tmpConnectionPointContainer = ((global::System.Runtime.InteropServices.UCOMIConnectionPointContainer)(this));
+            global::System.Runtime.InteropServices.UCOMIConnectionPointContainer connectionPointContainer = ((global::System.Runtime.InteropServices.UCOMIConnectionPointContainer)(this));
             // Interface ID of the source event interface. It is a local because FindConnectionPoint
             // takes it by ref.
             global::System.Guid eventsIid = typeof(global::Excel.OLEObjectEvents).GUID;
             // The method returns void, so a failing HRESULT surfaces as an exception. The fields
             // below are then never assigned and the calling add accessor fails before any helper
             // is advised.
-            tmpConnectionPointContainer.FindConnectionPoint(ref eventsIid, out tmpConnectionPoint);
+            connectionPointContainer.FindConnectionPoint(ref eventsIid, out connectionPoint);
             // Stored only after the lookup has returned, so a non-null connection point always
             // means the lookup succeeded.
-            this.m_OLEObjectEventsCP = tmpConnectionPoint;
+            this.m_OLEObjectEventsCP = connectionPoint;
             // A new empty list replaces any earlier one. Helpers dropped by the last remove are
             // not carried over.
             this.m_aOLEObjectEventsHelpers = new global::System.Collections.ArrayList();
@@ -70,19 +70,19 @@ namespace Excel {
                     }
                     // Only the LostFocus delegate field is filled on this helper. Its GotFocus
                     // field stays null, so the GotFocus remove loop never matches it.
-                    global::Excel.OLEObjectEvents_SinkHelper tmpSinkHelper = new global::Excel.OLEObjectEvents_SinkHelper();
+                    global::Excel.OLEObjectEvents_SinkHelper sinkHelper = new global::Excel.OLEObjectEvents_SinkHelper();
                     int cookie;
                     // Advise registers the helper with the COM source and returns the cookie that
                     // identifies this advisory. If it throws, the helper is never added to the
                     // list and the finally block still releases the lock.
-                    this.m_OLEObjectEventsCP.Advise(tmpSinkHelper, out cookie);
+                    this.m_OLEObjectEventsCP.Advise(sinkHelper, out cookie);
                     // The cookie is kept on the helper because remove must pass the same value to
                     // Unadvise.
-                    tmpSinkHelper.m_dwCookie = cookie;
-                    tmpSinkHelper.m_LostFocusDelegate = value;
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_LostFocusDelegate = value;
                     // The list is the only record remove scans. A helper advised but not listed
                     // could never be unadvised through these accessors.
-                    this.m_aOLEObjectEventsHelpers.Add(tmpSinkHelper);
+                    this.m_aOLEObjectEventsHelpers.Add(sinkHelper);
                 }
                 finally {
                     // Runs even when InitOLEObjectEvents or Advise throws, so a failed
@@ -109,13 +109,13 @@ namespace Excel {
                     for (;(i < count); i = (i + 1)) {
                         // Helpers created by GotFocus adds carry a null LostFocus delegate and are
                         // skipped by the null test below.
-                        global::Excel.OLEObjectEvents_SinkHelper tmpSinkHelper = ((global::Excel.OLEObjectEvents_SinkHelper)(this.m_aOLEObjectEventsHelpers[i]));
-                        if (((tmpSinkHelper.m_LostFocusDelegate != null) 
-                                    && tmpSinkHelper.m_LostFocusDelegate.Equals(value))) {
+                        global::Excel.OLEObjectEvents_SinkHelper sinkHelper = ((global::Excel.OLEObjectEvents_SinkHelper)(this.m_aOLEObjectEventsHelpers[i]));
+                        if (((sinkHelper.m_LostFocusDelegate != null) 
+                                    && sinkHelper.m_LostFocusDelegate.Equals(value))) {
                             // The helper leaves the list before Unadvise is called. If Unadvise
                             // throws, the helper is already gone from the list.
                             this.m_aOLEObjectEventsHelpers.RemoveAt(i);
-                            this.m_OLEObjectEventsCP.Unadvise(tmpSinkHelper.m_dwCookie);
+                            this.m_OLEObjectEventsCP.Unadvise(sinkHelper.m_dwCookie);
                             // count is the size before removal, so 1 means the list is now empty.
                             // Example: with one LostFocus helper, count is 1, both fields are
                             // reset, and the next add calls InitOLEObjectEvents again. With one
@@ -154,16 +154,16 @@ namespace Excel {
                     }
                     // This helper carries only the GotFocus delegate. Its LostFocus field stays
                     // null, so LostFocus removes skip it.
-                    global::Excel.OLEObjectEvents_SinkHelper tmpSinkHelper = new global::Excel.OLEObjectEvents_SinkHelper();
+                    global::Excel.OLEObjectEvents_SinkHelper sinkHelper = new global::Excel.OLEObjectEvents_SinkHelper();
                     int cookie;
                     // The cookie returned here is the only handle Unadvise accepts for this
                     // subscription.
-                    this.m_OLEObjectEventsCP.Advise(tmpSinkHelper, out cookie);
-                    tmpSinkHelper.m_dwCookie = cookie;
-                    tmpSinkHelper.m_GotFocusDelegate = value;
+                    this.m_OLEObjectEventsCP.Advise(sinkHelper, out cookie);
+                    sinkHelper.m_dwCookie = cookie;
+                    sinkHelper.m_GotFocusDelegate = value;
                     // Adds to the same list LostFocus uses, so the count-of-one test in either
                     // remove sees helpers from both events.
-                    this.m_aOLEObjectEventsHelpers.Add(tmpSinkHelper);
+                    this.m_aOLEObjectEventsHelpers.Add(sinkHelper);
                 }
                 finally {
                     // Frees the lock even if Advise or initialization fails.
@@ -183,14 +183,14 @@ namespace Excel {
                     int count = this.m_aOLEObjectEventsHelpers.Count;
                     int i = 0;
                     for (;(i < count); i = (i + 1)) {
-                        global::Excel.OLEObjectEvents_SinkHelper tmpSinkHelper = ((global::Excel.OLEObjectEvents_SinkHelper)(this.m_aOLEObjectEventsHelpers[i]));
+                        global::Excel.OLEObjectEvents_SinkHelper sinkHelper = ((global::Excel.OLEObjectEvents_SinkHelper)(this.m_aOLEObjectEventsHelpers[i]));
                         // Skips helpers made by LostFocus adds, whose GotFocus field is null.
-                        if (((tmpSinkHelper.m_GotFocusDelegate != null) 
-                                    && tmpSinkHelper.m_GotFocusDelegate.Equals(value))) {
+                        if (((sinkHelper.m_GotFocusDelegate != null) 
+                                    && sinkHelper.m_GotFocusDelegate.Equals(value))) {
                             this.m_aOLEObjectEventsHelpers.RemoveAt(i);
                             // Unregisters by the cookie recorded at add time, after the helper has
                             // already left the list.
-                            this.m_OLEObjectEventsCP.Unadvise(tmpSinkHelper.m_dwCookie);
+                            this.m_OLEObjectEventsCP.Unadvise(sinkHelper.m_dwCookie);
                             // A pre-removal size of 1 means no subscription of either event is
                             // left, so both fields go back to null and the next add looks up the
                             // connection point again.
@@ -224,8 +224,8 @@ namespace Excel {
             // Unadvises every helper still listed, so no handler is called after disposal.
             lock (this) {
                 if ((this.m_aOLEObjectEventsHelpers != null)) {
-                    foreach (OLEObjectEvents_SinkHelper tmpSinkHelper in this.m_aOLEObjectEventsHelpers)
-                        this.m_OLEObjectEventsCP.Unadvise(tmpSinkHelper.m_dwCookie);
+                    foreach (OLEObjectEvents_SinkHelper sinkHelper in this.m_aOLEObjectEventsHelpers)
+                        this.m_OLEObjectEventsCP.Unadvise(sinkHelper.m_dwCookie);
                     this.m_OLEObjectEventsCP = null;
                     this.m_aOLEObjectEventsHelpers = null;
                 }
